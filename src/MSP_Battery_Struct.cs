@@ -5,6 +5,33 @@ using scg = global::System.Collections.Generic;
 #pragma warning disable 1591, 0612, 3021, 8981
 #region Designer generated code
 
+public static class MspBatteryReflection {
+    private static pbr::FileDescriptor descriptor;
+
+    public static pbr::FileDescriptor Descriptor {
+        get { return descriptor; }
+    }
+
+    static MspBatteryReflection() {
+        byte[] descriptorData = global::System.Convert.FromBase64String(
+            string.Concat(
+                "ChFtc3BfQmF0dGVyeS5wcm90byL/AQoSTVNQX0JhdHRlcnlfU3RydWN0Eg0K",
+                "BUFsZXJ0GAEgASgFEhYKDk1PU19UZW1wZWF0dXJlGAIgASgFEg8KB1ZvbHRh",
+                "Z2UYAyABKAUSDwoHQ3VycmVudBgEIAEoBRIaChJCYXR0ZXJ5X1BlcmNlbnRh",
+                "Z2UYBSABKAUSGgoSUmVtYWluaW5nX0NhcGFjaXR5GAYgASgFEhUKDUZ1bGxf",
+                "Q2FwYWNpdHkYByABKAUSGAoQTnVtYmVyX09mX0N5Y2xlcxgIIAEoBRIWCg5V",
+                "bmNoYXJnZWRfVGltZRgJIAEoBRIfChdOdW1iZXJfT2ZfQmF0dGVyeV9DZWxs",
+                "cxgKIAEoBWIGcHJvdG8z"));
+        descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+            new pbr::FileDescriptor[] { },
+            new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
+                new pbr::GeneratedClrTypeInfo(typeof(global::MSP_Battery_Struct), global::MSP_Battery_Struct.Parser, new[] {
+                    "Alert", "MOSTempeature", "Voltage", "Current", "BatteryPercentage", "RemainingCapacity",
+                    "FullCapacity", "NumberOfCycles", "UnchargedTime", "NumberOfBatteryCells" }, null, null, null, null)
+            }));
+    }
+}
+
 /// <summary>
 /// Proto3 battery telemetry message. Every field is an int32 varint, and the numbers 1 to 10 are
 /// fixed on the wire. Renumbering one breaks compatibility with data that is already encoded.
